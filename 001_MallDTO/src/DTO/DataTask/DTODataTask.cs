@@ -1,0 +1,7 @@
+namespace Mall.DTO
+{
+    public class DTODataTask
+    {
+        public bool IsAllowAnonymous { get; set; }
+    }
+}

@@ -1,0 +1,6 @@
+namespace Mall.DTO
+{
+    public class DTOClientUpdateDownloadResult : DTOFileUpdateDownloadResult
+    {
+    }
+}

@@ -1,0 +1,10 @@
+using ServiceStack;
+
+namespace Mall.DTO
+{
+    [Route("/Finance/DTOExportSaleRanking")]
+    public class DTOExportSaleRanking : DTORequstRankingParma
+    {
+
+    }
+}

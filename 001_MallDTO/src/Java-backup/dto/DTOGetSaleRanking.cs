@@ -1,0 +1,9 @@
+using ServiceStack;
+
+namespace Mall.DTO
+{
+    [Route("/Finance/DTOGetSaleRanking")]
+    public class DTOGetSaleRanking : DTORequstRankingParma, IReturn<DTOBackSaleRankingList>
+    {
+    }
+}

@@ -1,0 +1,9 @@
+using ServiceStack;
+
+namespace Mall.DTO
+{
+    [RouteAttribute("/Organization/DTOGetAllEmpLv")]
+    public class DTOGetAllEmpLv : BasePageRequest,IReturn<DTOEmpLvList>
+    {
+	}
+}

@@ -1,0 +1,9 @@
+using System;
+
+namespace Mall.DTO
+{
+    public interface IDTORedirect
+    {
+        Guid BusinessID { get; set; }
+    }
+}

@@ -1,0 +1,10 @@
+using ServiceStack;
+
+namespace Mall.DTO
+{
+    [Route("/Promotion/DTOGetPromotionSchemeType")]
+    public class DTOGetPromotionSchemeType : BaseRequest
+    {
+
+    }
+}

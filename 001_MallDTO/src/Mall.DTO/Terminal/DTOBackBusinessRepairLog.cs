@@ -1,0 +1,7 @@
+namespace Mall.DTO
+{
+    public class DTOBackBusinessRepairLog: DTOPage<DTOBusinessRepairLog>
+    {
+
+    }
+}

@@ -1,0 +1,8 @@
+namespace Mall.DTO
+{
+    [ServiceStack.Route("/Voucher/DTOGetVoucherCycleType")]
+    public class DTOGetVoucherCycleType : BaseRequest
+    {
+        
+    }
+}

@@ -1,0 +1,7 @@
+namespace Mall.DTO
+{
+    public class DTOListVoucherSchemeDetail : DTOPage<DTOVoucherSchemeDetail>
+    {
+
+    }
+}

@@ -1,0 +1,10 @@
+using ServiceStack;
+
+namespace Mall.DTO
+{
+    [Route("/Goods/DTOExportOrderItemByPercent")]
+    public class DTOExportOrderItemByPercent : BaseRequest
+    {
+        public string Condition { get; set; }
+    }
+}

@@ -1,0 +1,10 @@
+using ServiceStack;
+
+namespace Mall.DTO
+{
+    [Route("/GoodsOrder/DTOExportOrderItem")]
+    public class DTOExportOrderItem :DTOGetListOrderDetails
+    {
+               
+    }
+}

@@ -1,0 +1,11 @@
+using ServiceStack;
+using System;
+
+namespace Mall.DTO
+{
+    [Route("/Promotion/DTOGetFullCutMapBySchemeID")]
+    public class DTOGetFullCutMapBySchemeID : BaseRequest, IReturn<DTOFullCutMapDetailList>
+    {
+        public Guid ID { get; set; }
+    }
+}

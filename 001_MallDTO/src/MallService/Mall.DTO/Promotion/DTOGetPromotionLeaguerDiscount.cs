@@ -1,0 +1,11 @@
+using ServiceStack;
+using System;
+
+namespace Mall.DTO
+{
+    [Route("/Promotion/DTOGetPromotionLeaguerDiscount")]
+    public class DTOGetPromotionLeaguerDiscount : BaseRequest, IReturn<DTOPromotionLeaguerDiscountDetail>
+    {
+        public Guid ID { get; set; }
+    }
+}

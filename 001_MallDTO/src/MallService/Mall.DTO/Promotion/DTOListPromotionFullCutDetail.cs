@@ -1,0 +1,5 @@
+namespace Mall.DTO
+{
+    public class DTOListPromotionFullCutDetail : DTOPage<DTOPromotionFullCutDetail>
+    { }
+}

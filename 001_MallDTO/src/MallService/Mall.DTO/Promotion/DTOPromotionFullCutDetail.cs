@@ -1,0 +1,24 @@
+using System;
+
+namespace Mall.DTO
+{
+    public class DTOPromotionFullCutDetail : BaseResponse
+    {
+        public Guid ID { get; set; }
+        public string PromotionSchemeName { get; set; }
+        public int Priority { get; set; }
+        public string StartTime { get; set; }
+        public string EndTime { get; set; }
+        public string GoodIDList { get; set; }
+        public string GoodNameList { get; set; }
+        public string GoodPriceList { get; set; }
+        public string GoodNameNum { get; set; }
+        public string GoodName { get; set; }
+        public bool IsEnable { get; set; }
+        public int CheckState { get; set; }
+        public string Summary { get; set; }
+        public int UseType { get; set; }
+        public string LastEditEmployee { get; set; }
+        public DateTime UpdateTime { get; set; }
+    }
+}

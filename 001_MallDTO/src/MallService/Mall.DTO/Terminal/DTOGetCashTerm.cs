@@ -1,0 +1,9 @@
+using ServiceStack;
+
+namespace Mall.DTO
+{
+    [Route("/Terminal/DTOGetCashTerm")]
+    public class DTOGetCashTerm : BaseRequest
+    {
+    }
+}

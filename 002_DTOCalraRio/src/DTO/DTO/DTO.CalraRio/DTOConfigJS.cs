@@ -1,0 +1,12 @@
+using Mall.DTO.CalraRio.WebAPI;
+using ServiceStack;
+
+namespace Mall.DTO.CalraRio
+{
+    [Route("/yt/config.js")]
+    [AllowAnonymous]
+    public class DTOConfigJS : BaseRequest, IReturnVoid
+    {
+       
+    }
+}

@@ -1,0 +1,7 @@
+using Mall.DTO.CalraRio;
+namespace Mall.DTO.CalraRio
+{
+    public class BaseRequestWeChat
+    {
+    }
+}

@@ -1,0 +1,25 @@
+using System;
+using System.Runtime.InteropServices;
+using System.Windows.Forms;
+
+namespace Mall.Utility.FingerPrint
+{
+    public class FingerVeinMatcher
+    {
+         [DllImport("WedoneDll.dll", CallingConvention = CallingConvention.Cdecl)]
+        private static extern uint FVAPI_SameFingerCheck(Byte[] b1stTemplate, Byte[] b2ndTemplate, Byte bFlag);
+        public bool MatchTemplate(Byte[] TemplateBuff1, Byte[] TemplateBuff2)
+        {
+         uint  nRetVal = FVAPI_SameFingerCheck(TemplateBuff1, TemplateBuff2, 3);
+         if (nRetVal != 0)
+            {
+                return false;
+            }
+            else
+            {
+               return true;
+            }
+       }
+    }
+    
+}

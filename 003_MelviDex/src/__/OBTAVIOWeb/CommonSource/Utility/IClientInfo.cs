@@ -1,0 +1,7 @@
+namespace Mall.Utility
+{
+    public interface IClientInfo
+    {
+        void Connect();
+    }
+}

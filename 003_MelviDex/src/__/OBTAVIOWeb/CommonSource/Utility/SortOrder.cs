@@ -1,0 +1,10 @@
+namespace Mall.Utility
+{
+
+    public enum SortOrder
+    {
+        Unspecified = -1,
+        Ascending,
+        Descending
+    }
+}
