@@ -22,7 +22,7 @@ namespace Mall.Utility
         /// <param name="len"></param>
         /// <returns></returns>
         [DllImport("Device.dll", EntryPoint = "ConvertToUTF8", CallingConvention = CallingConvention.Cdecl)]
-        static extern int ConvertToUTF8(Byte[] data, Int32 len);
+        static extern int ConvertToUTF8(byte[] data, Int32 len);
 
         /// <summary>
         /// 添加动态密钥的用户判断
@@ -129,7 +129,7 @@ namespace Mall.Utility
             PackedFileInfo pi;
             if (_AllFiles.TryGetValue(Path, out pi))
             {
-                byte[] filebuf = new Byte[pi.FileLength];
+                byte[] filebuf = new byte[pi.FileLength];
                 using (FileStream fs = new FileStream(_FileName, FileMode.Open, FileAccess.Read, FileShare.Read))
                 {
                     fs.Seek(pi.FilePos, SeekOrigin.Begin);
