@@ -7,7 +7,7 @@ namespace Mall.DTO
     #region 性能查询
     [Route("/GoodsOrder/ClientGetOrderItemDetails")]
     [MallPermissionsAttribute(302000101)]
-    public class DTOClientGetOrderItemDetails : BasePageRequest, IReturn<DTOOrderItemList>
+    public class DTOClientGetOrderItemDetails : BasePageRequest, IReturn<DtoOrderItemList>
     {
         public DateTime? StartTime { get; set; }
 

@@ -8,7 +8,7 @@ namespace Mall.DTO.CalraRio
     /// 自定义退货退款
     /// </summary>
     [Route("/yt/order/partreturnandrefund")]
-    public class DTOCustomReturnAndRefundOrder : BaseRequest, IReturn<DTOSaveReturnOrderBack>
+    public class DTOCustomReturnAndRefundOrder : BaseRequest, IReturn<DTOReturnOrderBackSave>
     {
         /// <summary>
         /// 退货商品列表
@@ -30,7 +30,7 @@ namespace Mall.DTO.CalraRio
     /// 全单退货、退款
     /// </summary>
     [Route("/yt/order/returnorder")]
-    public class DTOReturnOrder : BaseRequest, IReturn<DTOSaveReturnOrderBack>
+    public class DTOReturnOrder : BaseRequest, IReturn<DTOReturnOrderBackSave>
     {
         /// <summary>
         /// 订单Id

@@ -21,7 +21,7 @@ namespace Mall.DTO.CalraRio
     /// 返还并退款
     /// </summary>
     [Route("/yt/order/returnandrefund")]
-    public class DTOReturnAndRefundOrder : BaseRequest, IReturn<DTOSaveReturnOrderBack>
+    public class DTOReturnAndRefundOrder : BaseRequest, IReturn<DTOReturnOrderBackSave>
     {
         /// <summary>
         /// 订单ID
