@@ -40,6 +40,14 @@ namespace Mall.Utility.Package
             return _LastErr;
         }
 
+        /// <summary>
+        /// 文件签名是否正确
+        /// </summary>
+        public static bool IsFileRight(string path)
+        {
+            return CheckAuth(path) == 0;
+        }
+
         private bool LoadFile()
         {
             if (CheckAuth(_FileName) != 0)
