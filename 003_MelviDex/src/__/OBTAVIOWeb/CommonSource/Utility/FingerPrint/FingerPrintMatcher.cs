@@ -227,7 +227,7 @@ namespace Mall.Utility.FingerPrint
 
                 for (int i = 0; i < matchthreads.Count; i++)
                 {
-                    if (matchthreads[i].ThreadState == ThreadState.Running)
+                    if (matchthreads[i].IsAlive)
                     {
                         isallcomplete = false;
                         break;
