@@ -1,7 +1,6 @@
-using Mall.CommonModuleBLL;
 using Mall.HtmlHelper;
-using Mall.Resource;
 using Mall.Utility;
+using Mall.Utility.Package;
 using System;
 using System.Collections.Generic;
 using System.IO;

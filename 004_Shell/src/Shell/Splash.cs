@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using Mall.Utility;
-using Mall.Resource;
 using Mall.CalraRio.Shell.Properties;
 
 namespace Mall.CalraRio.Shell
@@ -157,6 +156,7 @@ namespace Mall.CalraRio.Shell
             this.Name = "Splash";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "示例客户端";
+            this.Load += new System.EventHandler(this.Splash_Load);
             this.ResumeLayout(false);
 
         }

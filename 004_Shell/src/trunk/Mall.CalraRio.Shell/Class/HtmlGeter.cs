@@ -154,6 +154,12 @@ namespace Mall.CalraRio.Shell
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
+		public string GetHTML(string url)
+		{
+			return this.GetHTML(url, "GET", Encoding.UTF8, 60, false, null);
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
 		public string GetHTML(string url, string method, Encoding Encode, int timeout, bool cookie, string refurl)
 		{
 			return this.GetHTML(url, new string[0], new string[0], method, Encode, timeout, cookie, refurl);
