@@ -129,7 +129,8 @@ namespace Mall.Tests
             Assert.Equal(server + "mall/", address);
             Assert.Equal(server + "mall/", DTOGater.Host);
 
-            File.WriteAllText(Path.Combine(_Dir, "2_Clt.bin"), "");
+            //版本 2 的升级包名为 02_Clt.bin：服务器报有新版本，但 2_Clt.bin 下载失败，升级窗口留着显示错误
+            File.WriteAllText(Path.Combine(_Dir, "02_Clt.bin"), "");
             Assert.Equal("FrmProcessBar", Start());
         }
 

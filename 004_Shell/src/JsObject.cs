@@ -101,7 +101,7 @@ namespace Mall.CalraRio.Shell
         /// <param name="url"></param>
         public void openSystemBrowser(string url)
         {
-            Process.Start(url);
+            Process.Start(Environment.OSVersion.Platform == PlatformID.Unix ? new ProcessStartInfo("xdg-open", "\"" + url + "\"") : new ProcessStartInfo(url));//Mono 不把网址交给系统浏览器：由 xdg-open 打开
         }
 
         /// <summary>
@@ -692,6 +692,7 @@ namespace Mall.CalraRio.Shell
             {
                 PrintModel model = JsonSerializer.DeserializeFromString<PrintModel>(data);
                 new TemplateTicketPrint().StartPrint(model);
+                result.IsOk = true;
             }
             catch (Exception ex)
             {
@@ -856,7 +857,7 @@ namespace Mall.CalraRio.Shell
             {
                 return string.Format("要打开的地址格式不正确:{0}", w);
             }
-            Process.Start(w);
+            Process.Start(Environment.OSVersion.Platform == PlatformID.Unix ? new ProcessStartInfo("xdg-open", "\"" + w + "\"") : new ProcessStartInfo(w));//Mono 不把网址交给系统浏览器：由 xdg-open 打开
             return null;
         }
 

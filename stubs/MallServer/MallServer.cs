@@ -22,7 +22,7 @@ namespace Mall.HeadOffice
     public class MallServer : IDisposable
     {
         /// <summary>打印每行的高度与宽度（百分之一英寸）</summary>
-        const int LineHeight = 16, LineWidth = 280;
+        const int LineHeight = 25, LineWidth = 280;
 
         HttpListener _Listener = new HttpListener();
         string _PackageDir;

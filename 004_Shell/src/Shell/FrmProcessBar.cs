@@ -1,5 +1,7 @@
+using System;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Threading;
 using System.Windows.Forms;
 using Mall.CalraRio.Shell.Properties;
 
@@ -28,6 +30,48 @@ namespace Mall.CalraRio.Shell
         {
             InitializeComponent();
             Icon = Resources.icon;
+        }
+
+        /// <summary>
+        /// 窗口打开即在后台线程下载升级包：显示进度，下载完成后启动升级程序并关闭窗口，出错时在窗口中显示
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private void FrmProcessBar_Load(object sender, EventArgs e)
+        {
+            Updater updater = new Updater(File, Host);
+            updater.OnDownloadProcessChanged += process => OnUI(() => progressBar.Value = Math.Min(process, 100));
+            updater.OnDownloadCompleted += () =>
+            {
+                Updater.StartUpdate(File);
+                OnUI(Close);
+            };
+            new Thread(() =>
+            {
+                try
+                {
+                    updater.Download();
+                }
+                catch (Exception ex)
+                {
+                    OnUI(() => lblMessage.Text = ex.InnerException == null ? ex.Message : string.Format("{0}:{1}", ex.Message, ex.InnerException.Message));
+                }
+            }) { IsBackground = true }.Start();
+        }
+
+        /// <summary>
+        /// 在窗口线程上执行；窗口已关闭时不再执行
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private void OnUI(Action action)
+        {
+            try
+            {
+                BeginInvoke(action);
+            }
+            catch (InvalidOperationException)
+            {
+                //窗口已关闭
+            }
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -73,6 +117,7 @@ namespace Mall.CalraRio.Shell
             this.Name = "FrmProcessBar";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "系统升级";
+            this.Load += new System.EventHandler(this.FrmProcessBar_Load);
             this.ResumeLayout(false);
             this.PerformLayout();
         }
