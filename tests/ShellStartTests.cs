@@ -4,8 +4,6 @@ using Mall.HeadOffice;
 using System;
 using System.IO;
 using System.Linq;
-using System.Net;
-using System.Net.Sockets;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
@@ -28,7 +26,7 @@ namespace Mall.Tests
         readonly string _Dir = Path.Combine(Path.GetTempPath(), "shell_" + Guid.NewGuid().ToString("N"));
         readonly string[] _Keys = { "ServerIP", "Version", "MallUrl" };
         readonly string[] _Saved;
-        readonly int _Port = FreePort();
+        readonly int _Port = ShellFixture.FreePort();
         readonly MallServer _Server;
 
         public ShellStartTests()
@@ -46,15 +44,6 @@ namespace Mall.Tests
                 LocalSetting.Curr[_Keys[i]] = _Saved[i];
             }
             Directory.Delete(_Dir, true);
-        }
-
-        static int FreePort()
-        {
-            var l = new TcpListener(IPAddress.Loopback, 0);
-            l.Start();
-            int port = ((IPEndPoint)l.LocalEndpoint).Port;
-            l.Stop();
-            return port;
         }
 
         /// <summary>
