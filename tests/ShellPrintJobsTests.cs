@@ -48,7 +48,7 @@ namespace Mall.Tests
         /// <summary>print 的结果为成功，且 cups-pdf 随后（至多 60 秒）写出含 expected 文字的新 PDF，返回其文字与文件名</summary>
         static string Printed(Func<string> print, string expected, out string pdf)
         {
-            string dir = Path.Combine(Environment.GetEnvironmentVariable("HOME"), "PDF");
+            string dir = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), "PDF");
             Func<string[]> files = () => Directory.Exists(dir) ? Directory.GetFiles(dir, "*.pdf") : new string[0];
             var before = files();
             Assert.True(Result(print()).IsOk);
