@@ -88,7 +88,7 @@ namespace Mall.Tests
             Assert.True(t.Join(30000), "程序未结束");
             if (release)
             {
-                (Main.DeclaringType.GetField("_Mutex", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null) as Mutex)?.Dispose();
+                Mutex()?.Dispose();
             }
             return seen;
         }
@@ -130,7 +130,15 @@ namespace Mall.Tests
             Assert.Equal("系统错误:找不到本地程序版本信息，请联系管理员！\r\n程序即将退出！", Start());
             _Server.Dispose();
             Assert.Equal("服务器无法连接,请稍候重试。", Start(null, false));
+            Mutex running = Mutex();//第一个实例持有的互斥体，第二次启动会覆盖该字段
             Assert.Equal("当前程序已开启，不能重复打开。", Start());
+            running.Dispose();
+        }
+
+        /// <summary>Program 的单实例互斥体（进程退出时释放）</summary>
+        static Mutex Mutex()
+        {
+            return Main.DeclaringType.GetField("_Mutex", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null) as Mutex;
         }
     }
 }
