@@ -9,9 +9,6 @@ namespace CefSharp
     /// <summary>浏览器内核的设置</summary>
     public class CefSettings
     {
-        /// <summary>界面语言，如 zh-CN</summary>
-        public string Locale { get; set; }
-
         /// <summary>缓存与 Cookie 的目录</summary>
         public string CachePath { get; set; }
     }

@@ -10,13 +10,12 @@ namespace Mall.HtmlHelper
     public class CefHelper
     {
         /// <summary>
-        /// 初始化浏览器内核：中文界面，缓存与 Cookie 存于程序目录下的 cookies 文件夹
+        /// 初始化浏览器内核：缓存与 Cookie 存于程序目录下的 cookies 文件夹
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static void Init()
         {
             CefSettings settings = new CefSettings();
-            settings.Locale = "zh-CN";
             settings.CachePath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "cookies");
             Cef.Initialize(settings);
         }
