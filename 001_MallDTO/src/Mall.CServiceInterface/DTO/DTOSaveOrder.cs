@@ -215,10 +215,13 @@ namespace Mall.DTO
         {
             get
             {
-                _orderItemExtended = new DictionaryEx<string, string>();
-                if (ExtendedContent != null)
+                if (_orderItemExtended == null)
                 {
-                    _orderItemExtended.Load(ExtendedContent);
+                    _orderItemExtended = new DictionaryEx<string, string>();
+                    if (_extendedContent != null)
+                    {
+                        _orderItemExtended.Load(_extendedContent);
+                    }
                 }
                 return _orderItemExtended;
             }
@@ -233,7 +236,17 @@ namespace Mall.DTO
         /// 扩展内容
         /// </summary>
         [ApiMember(Description = "扩展内容")]
-        public string ExtendedContent { get; set; }
+        public string ExtendedContent
+        {
+            get { return _orderItemExtended != null ? _orderItemExtended.ToString() : _extendedContent; }
+            set
+            {
+                _extendedContent = value;
+                _orderItemExtended = null;
+            }
+        }
+
+        private string _extendedContent;
 
         /// <summary>
         /// 记录时间
