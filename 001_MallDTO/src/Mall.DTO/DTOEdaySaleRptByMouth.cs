@@ -29,7 +29,7 @@ namespace Mall.DTO
                         _DateMouth = DateTime.Now;
                     }
                 }
-                return _DateMouth;
+                return string.IsNullOrEmpty(this.DateMouthStr) ? DateTime.Now : _DateMouth;
             }
           
         }
