@@ -10,6 +10,11 @@ namespace Mall.Tests
 {
     public class NotARequest { }
 
+    public class OpenResponse : ServiceStack.Web.IResponse
+    {
+        public bool IsClosed { get { return false; } }
+    }
+
     [UserAuthenticate(FutureID = 2)]
     public class DeniedRequest : BaseRequest { }
 
@@ -74,10 +79,11 @@ namespace Mall.Tests
         public void UserAuthenticate_NeedsBaseRequestWithFuture1()
         {
             var auth = new UserAuthenticateAttribute();
-            Assert.Throws<ArgumentException>(() => auth.Execute(null, null, new NotARequest()));
-            var denied = Assert.Throws<Exception>(() => auth.Execute(null, null, new DeniedRequest()));
+            var res = new OpenResponse();
+            Assert.Throws<ArgumentException>(() => auth.Execute(null, res, new NotARequest()));
+            var denied = Assert.Throws<Exception>(() => auth.Execute(null, res, new DeniedRequest()));
             Assert.Equal("没有权限访问！", denied.Message);
-            auth.Execute(null, null, new AllowedRequest());
+            auth.Execute(null, res, new AllowedRequest());
         }
 
         [Fact]

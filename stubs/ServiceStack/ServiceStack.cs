@@ -84,5 +84,9 @@ namespace ServiceStack.Web
     public interface IRequest { }
 
     /// <summary>HTTP 响应</summary>
-    public interface IResponse { }
+    public interface IResponse
+    {
+        /// <summary>响应是否已结束（如认证失败已返回 401）</summary>
+        bool IsClosed { get; }
+    }
 }

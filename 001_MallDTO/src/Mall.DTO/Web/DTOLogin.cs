@@ -18,6 +18,11 @@ namespace Mall.DTO
         public int FutureID { get; set; }
         public override void Execute(IRequest req, IResponse res, object request)
         {
+            base.Execute(req, res, request);
+            if (res.IsClosed)
+            {
+                return;
+            }
             //需要验证 
             if (!(request is BaseRequest)) 
             { 
