@@ -111,8 +111,7 @@ namespace Mall.DTO
     /// 主数据合并
     /// </summary>
     [Route("/Task/MasterDataCombine")]
-    [AllowAnonymous]
-    public class DTOMasterDataCombine : IReturn<DTOMasterDataCombineRespone>
+    public class DTOMasterDataCombine : BaseRequest, IReturn<DTOMasterDataCombineRespone>
     {
         public Guid MallId { get; set; }
         public DateTime? CheckTimeStart { get; set; }
