@@ -6,7 +6,6 @@ namespace Mall.DTO
     /// 传入MallServer重启
     /// </summary>
     [ServiceStack.Route("/Global/DTOMallSvrController")]
-    [AllowAnonymous]
     public class DTOMallSvrRestart : BaseRequest, ServiceStack.IReturn<BaseResponse>
     {
     }
