@@ -46,7 +46,7 @@ namespace Mall.DTO.CalraRio.WeChat
     /// 获取已授权请求参数
     /// </summary>
     [Route("/yt/wechatbindlist")]
-    public class DTOWechatBindListRequest : BaseRequest, IReturn<DTOWechatBindItemResponse>
+    public class DTOWechatBindListRequest : BaseRequest, IReturn<DTOWechatBindListResponse>
     {
 
     }
