@@ -12,7 +12,7 @@ namespace Mall.DTO.CalraRio.Equipment
 {
     [Route("/yt/gamemachinetype/list")]
     [RolePromission(CalraRioUserRole.DealMachineWorker)]
-    public class DTOGameMachineTypeListRequest : BaseRequest, IReturn<BaseResponse>
+    public class DTOGameMachineTypeListRequest : BaseRequest, IReturn<DTOGameMachineTypeListResponse>
     { 
     
     }
