@@ -85,7 +85,7 @@ namespace Mall.Utility
             lock (_LockObj)
             {
                 AddModelGroup(modelgroup);
-                foreach (XmlElement xe in xml.LastChild.ChildNodes)
+                foreach (XmlElement xe in xml.DocumentElement.ChildNodes.OfType<XmlElement>())
                 {
                     UIModelInfo info = UIModelInfo.FromXml(xe);
                     if (modelgroup != null)
