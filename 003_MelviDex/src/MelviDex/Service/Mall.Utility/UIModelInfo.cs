@@ -81,7 +81,7 @@ namespace Mall.Utility
             XmlAttribute referAssNameAttr = doc.CreateAttribute("Refer");
 
             XmlElement xmlFillContainer = doc.CreateElement("FillContainer");
-            XmlElement xmlBizModel = doc.CreateElement("BizModel");
+            XmlElement xmlBizModel = doc.CreateElement("BizType");
             groupNameAttr.Value = ModelClass;
             referAssNameAttr.Value = RefModel;
             xmlModeName.InnerText = UIName;
@@ -103,6 +103,8 @@ namespace Mall.Utility
             xmlElement.AppendChild(xmlNumElement);
             xmlElement.AppendChild(xmlVersion);
             xmlElement.AppendChild(xmlElement4);
+            xmlElement.AppendChild(xmlFillContainer);
+            xmlElement.AppendChild(xmlBizModel);
             xmlElement.AppendChild(xmlActionName);
             foreach (var item in AllAction)
             {
