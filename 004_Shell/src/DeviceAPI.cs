@@ -1,3 +1,4 @@
+using System;
 using System.Runtime.InteropServices;
 
 namespace Mall.CalraRio.Shell
@@ -39,8 +40,13 @@ namespace Mall.CalraRio.Shell
         [DllImport("Device.dll", CallingConvention = CallingConvention.Cdecl)]
         public static extern int card_Beep(int ms);
 
+        [DllImport("Device.dll", EntryPoint = "GetErrMsg", CallingConvention = CallingConvention.Cdecl)]
+        private static extern IntPtr GetErrMsgNative(int err);
+
         /// <summary>错误码对应的错误信息</summary>
-        [DllImport("Device.dll", CallingConvention = CallingConvention.Cdecl)]
-        public static extern string GetErrMsg(int err);
+        public static string GetErrMsg(int err)
+        {
+            return Marshal.PtrToStringAnsi(GetErrMsgNative(err));
+        }
     }
 }

@@ -186,8 +186,8 @@ int card_Beep(int ms)
     return 0;
 }
 
-/* 返回 malloc 的 UTF-8 字符串: 封送器按 string 返回值接收后会释放它 */
-char *GetErrMsg(int err)
+/* 返回静态的 UTF-8 字符串: 调用方只读取，不释放 */
+const char *GetErrMsg(int err)
 {
     const char *msg;
     switch (err)
@@ -202,5 +202,5 @@ char *GetErrMsg(int err)
         case ERR_NOT_READY: msg = "扇区未准备写入"; break;
         default: msg = "未知错误"; break;
     }
-    return strdup(msg);
+    return msg;
 }
