@@ -101,6 +101,10 @@ namespace Mall.CalraRio.Shell
         /// <param name="url"></param>
         public void openSystemBrowser(string url)
         {
+            if (string.IsNullOrWhiteSpace(url) || (!url.Trim().StartsWith("http://", StringComparison.OrdinalIgnoreCase) && !url.Trim().StartsWith("https://", StringComparison.OrdinalIgnoreCase)))
+            {
+                return;
+            }
             Process.Start(Environment.OSVersion.Platform == PlatformID.Unix ? new ProcessStartInfo("xdg-open", "\"" + url + "\"") : new ProcessStartInfo(url));//Mono 不把网址交给系统浏览器：由 xdg-open 打开
         }
 
