@@ -154,7 +154,7 @@ namespace Mall.CalraRio.Shell.Inc
                         e.Graphics.DrawImage(img,
                             new Rectangle(PrintWidth / 2 - width / 2, (int)CurrLiney, width, height),
                             new Rectangle(0, 0, imgWidth, imgHeight), GraphicsUnit.Pixel);
-                        CurrLiney = CurrLiney + img.Height * ratio;//当前行的打印位置，需要重新计算，直接加上图片的高度与图片缩放大小的积
+                        CurrLiney = CurrLiney + height;//当前行的打印位置，需要重新计算，直接加上图片缩放后的高度
                     }
                     img.Dispose();
                 }
