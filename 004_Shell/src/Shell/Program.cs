@@ -28,6 +28,8 @@ namespace Mall.CalraRio.Shell
         private static int _Version;
         static Dictionary<string, Assembly> assCache = new Dictionary<string, Assembly>();
         static string defaultServerIP = "https://s.server.example/";
+        [ThreadStatic]
+        static bool _Resolving;
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static void Main()
@@ -200,9 +202,17 @@ namespace Mall.CalraRio.Shell
         private static Assembly CurrentDomain_AssemblyResolve(object sender, ResolveEventArgs args)
         {
             var name = args.Name.Split(new char[] { ',' })[0] + ".dll";
-            if (name.ToLower().StartsWith("system"))
+            if (name.ToLower().StartsWith("system") && !_Resolving)
             {
-                return Assembly.Load(new AssemblyName(args.Name));
+                _Resolving = true;
+                try
+                {
+                    return Assembly.Load(new AssemblyName(args.Name));
+                }
+                finally
+                {
+                    _Resolving = false;
+                }
             }
             return null;
         }
