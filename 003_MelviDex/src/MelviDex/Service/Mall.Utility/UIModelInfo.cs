@@ -135,7 +135,7 @@ namespace Mall.Utility
         public static List<UIModelInfo> ParseList(XmlNode xml)
         {
             List<UIModelInfo> result = new List<UIModelInfo>();
-            foreach (XmlElement item in xml.ChildNodes)
+            foreach (XmlElement item in xml.ChildNodes.OfType<XmlElement>())
             {
                 UIModelInfo info = FromXml(item);
                 result.Add(info);
@@ -182,7 +182,7 @@ namespace Mall.Utility
             XmlNodeList actionList = xml.GetElementsByTagName("Actions");
             if (actionList.Count > 0)
             {
-                foreach (XmlElement xmlEle in actionList[0].ChildNodes)
+                foreach (XmlElement xmlEle in actionList[0].ChildNodes.OfType<XmlElement>())
                 {
                     UIAction action = new UIAction();
                     action.ActionID = Int32.Parse(xmlEle.Attributes["ID"].Value);
