@@ -108,6 +108,21 @@ namespace Mall.Tests
         }
 
         [Fact]
+        public void OrderItemExtended_ChangeIsSavedInContent()
+        {
+            var item = new DtoOrderItem { ExtendedContent = "$套餐|1" };
+            item.OrderItemExtended["座位"] = "A3";
+            Assert.Equal("$套餐|1$座位|A3", item.ExtendedContent);
+        }
+
+        [Fact]
+        public void SaleReportByMonth_EmptyMonthIsServerMonth()
+        {
+            Assert.Equal(DateTime.Now.Date, new DTOExPortEdaySaleRptByMouth().DateMouth.Date);
+            Assert.Equal(new DateTime(2026, 3, 1), new DTOExPortEdaySaleRptByMouth { DateMouthStr = "2026-03" }.DateMouth);
+        }
+
+        [Fact]
         public void ExchangeModel_PricesAndTotal()
         {
             var m = new DTOExchangeModel { ExchangeSinglePrice = 50m, LevelRate = 0.8m, ExChangeAcount = 3 };

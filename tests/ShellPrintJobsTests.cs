@@ -96,16 +96,22 @@ namespace Mall.Tests
             Assert.Equal(new[] { "无", null, "100", "100" }, new[] { site["CurrentPrint"], site["PackageTicketPrint"], site["SaleTicketScale"], site["PackageTicketScale"] });
         }
 
-        /// <summary>一张门票：文字、全宽横线、居中的蓝色图片（比例均按打印宽度）</summary>
-        static string Ticket()
+        /// <summary>蓝色图片的 PNG</summary>
+        static string Blue(int width, int height)
         {
-            var bmp = new Bitmap(40, 20);
+            var bmp = new Bitmap(width, height);
             using (var g = Graphics.FromImage(bmp))
             {
                 g.Clear(Color.Blue);
             }
             var png = new MemoryStream();
             bmp.Save(png, ImageFormat.Png);
+            return Convert.ToBase64String(png.ToArray());
+        }
+
+        /// <summary>一张门票：文字、全宽横线、居中的蓝色图片（放大），高的蓝色图片（缩小）及紧随的横线（比例均按打印宽度）</summary>
+        static string Ticket()
+        {
             return new PrintModel
             {
                 List = new List<PrintItem>
@@ -113,7 +119,9 @@ namespace Mall.Tests
                     new PrintItem { ContentType = EnumPrintContentType.String, Body = "门票 TICKET-2468", Start = 0.02f, Space = 0.02f,
                         Font = new PrintFont { Font = "宋体", FontSize = 0.03f }, Point = new PrintPoint { X = 0.05f, Y = 1, Width = 0.9f } },
                     new PrintItem { ContentType = EnumPrintContentType.Line, Start = 0.02f, Space = 0.02f, Point = new PrintPoint { X = 0.05f, Y = 1, Width = 0.95f, Height = 1 } },
-                    new PrintItem { ContentType = EnumPrintContentType.Image, Body = Convert.ToBase64String(png.ToArray()), Point = new PrintPoint { Proportion = 0.3f } },
+                    new PrintItem { ContentType = EnumPrintContentType.Image, Body = Blue(40, 20), Point = new PrintPoint { Proportion = 0.3f } },
+                    new PrintItem { ContentType = EnumPrintContentType.Image, Body = Blue(200, 2000), Point = new PrintPoint { Proportion = 0.3f } },
+                    new PrintItem { ContentType = EnumPrintContentType.Line, Start = 0.02f, Space = 0.02f, Point = new PrintPoint { X = 0.05f, Y = 1, Width = 0.95f, Height = 1 } },
                 }
             }.ToJson();
         }
@@ -135,7 +143,7 @@ namespace Mall.Tests
                 if (px[start] == '\n') n++;
             }
             var size = Encoding.ASCII.GetString(px, 3, start - 3).Split(' ', '\n');
-            int w = int.Parse(size[0]), h = int.Parse(size[1]), longest = 0, blue = 0;
+            int w = int.Parse(size[0]), h = int.Parse(size[1]), longest = 0, blue = 0, firstLine = -1, lastLine = -1;
             for (int y = 0; y < h; y++)
             {
                 for (int x = 0, run = 0; x < w; x++)
@@ -143,11 +151,14 @@ namespace Mall.Tests
                     int i = start + (y * w + x) * 3;
                     run = px[i] < 100 && px[i + 1] < 100 && px[i + 2] < 100 ? run + 1 : 0;
                     longest = Math.Max(longest, run);
+                    firstLine = run > w / 3 && firstLine < 0 ? y : firstLine;
+                    lastLine = run > w / 3 ? y : lastLine;
                     blue += px[i] < 100 && px[i + 1] < 100 && px[i + 2] > 150 ? 1 : 0;
                 }
             }
             Assert.True(longest > w / 3, "横线没有印出");
             Assert.True(blue > 100, "图片没有印出");
+            Assert.True(lastLine - firstLine > h / 20, "缩小的图片之后的横线没有印在页内");
 
             string text = Printed(() => _Js.printObj("yt/PrintContent", "{\"Content\":\"第一行 LINE-1\\nLINE-2\"}", "sid=1", 1), "LINE-2", out pdf);
             Assert.Contains("第一行 LINE-1", text);

@@ -153,9 +153,11 @@ namespace Mall.Tests
             Environment.SetEnvironmentVariable("PATH", dir + ":" + path);
             try
             {
+                _Shell.Js.openSystemBrowser("/bin/ls");
                 Assert.Null(_Shell.Js.openUrl(" http://127.0.0.1:1/a "));
                 _Shell.Js.openSystemBrowser("http://127.0.0.1:1/b");
                 for (var until = DateTime.Now.AddSeconds(30); (!File.Exists(opened) || File.ReadAllLines(opened).Length < 2) && DateTime.Now < until; Thread.Sleep(100)) { }
+                Thread.Sleep(500);
                 Assert.Equal(new[] { "http://127.0.0.1:1/a", "http://127.0.0.1:1/b" }, File.ReadAllLines(opened).OrderBy(l => l));
             }
             finally

@@ -112,10 +112,10 @@ namespace Mall.Tests
             Assert.Equal(typeof(TestModelLib).FullName, UIFactory.GetUIModelInfoByUINum(9002).UINameSpace);
 
             var xml = new XmlDocument();
-            xml.LoadXml("<Models><Model GroupName='票务' Refer='Ticket'><ModelName>退票</ModelName><NameSpace>A.B</NameSpace>" +
-                        "<ModelID>9100</ModelID><Version>2</Version><Actions><Action ID='9101' Name='确认' Summmary='s'/></Actions>" +
+            xml.LoadXml("<Models><!-- 票务 --><Model GroupName='票务' Refer='Ticket'><ModelName>退票</ModelName><NameSpace>A.B</NameSpace>" +
+                        "<ModelID>9100</ModelID><Version>2</Version><Actions><!-- 动作 --><Action ID='9101' Name='确认' Summmary='s'/></Actions>" +
                         "<FillContainer>1</FillContainer></Model>" +
-                        "<Model><ModelName>旧售票</ModelName><ModelID>9001</ModelID><Version>0</Version></Model></Models>");
+                        "<Model><ModelName>旧售票</ModelName><ModelID>9001</ModelID><Version>0</Version></Model></Models><!-- 完 -->");
             UIFactory.LoadFromXml(xml, "后台");
 
             var back = UIFactory.GetUIModelInfoByUINum(9100);
@@ -126,6 +126,12 @@ namespace Mall.Tests
             Assert.Equal(new[] { 9100 }, UIFactory.GetAllModelsByGroup("后台").Select(x => x.ModelNum));
             Assert.Contains("后台", UIFactory.GetLoadedModelGroup());
             Assert.Null(UIFactory.GetUIModelInfoByUINum(-1));
+
+            //写回 XML 再读出：填充容器与业务类型不丢
+            back.BizModel = UIModelInfo.BIZTYPE_GAME;
+            var saved = UIModelInfo.FromXml(back.ToXml(new XmlDocument()));
+            Assert.True(saved.FillContainer);
+            Assert.Equal(UIModelInfo.BIZTYPE_GAME, saved.BizModel);
         }
 
         [Fact]
