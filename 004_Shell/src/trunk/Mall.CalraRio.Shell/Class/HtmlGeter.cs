@@ -36,19 +36,16 @@ namespace Mall.CalraRio.Shell
 			string html = this.GetHTML(url, argnames, argvalue, method, encoding, timeout, cookie, refurl);
 			if (html == null)
 			{
-				string result = null;
-				return result;
+				return null;
 			}
 			RegexOptions options = (RegexOptions.IgnoreCase | RegexOptions.Singleline | RegexOptions.IgnorePatternWhitespace);
 			Regex regex = new Regex(StartContent + "(?<content>.*?)" + EndContent, options);
 			Match match = regex.Match(html, 0);
 			if (!match.Success)
 			{
-				string result = null;
-				return result;
+				return null;
 			}
-			string result2 = this.ClearHTML(match.Groups["content"].Value);
-			return result2;
+			return this.ClearHTML(match.Groups["content"].Value);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -65,8 +62,7 @@ namespace Mall.CalraRio.Shell
 			Match match = regex.Match(Content, 0);
 			if (!match.Success)
 			{
-				string result = null;
-				return result;
+				return null;
 			}
 			if (Clearhtm)
 			{
@@ -108,10 +104,10 @@ namespace Mall.CalraRio.Shell
 			{
 				Stream responseStream = httpWebResponse.GetResponseStream();
 				MemoryStream memoryStream = new MemoryStream();
-				byte[] array = new byte[1024];
-				for (int i = responseStream.Read(array, 0, array.Length); i > 0; i = responseStream.Read(array, 0, array.Length))
+				byte[] buffer = new byte[1024];
+				for (int i = responseStream.Read(buffer, 0, buffer.Length); i > 0; i = responseStream.Read(buffer, 0, buffer.Length))
 				{
-					memoryStream.Write(array, 0, i);
+					memoryStream.Write(buffer, 0, i);
 				}
 				responseStream.Close();
 				httpWebResponse.Close();
@@ -125,13 +121,11 @@ namespace Mall.CalraRio.Shell
 			try
 			{
 				byte[] buffer = this.DownLoadData(url, null);
-				Image result = Image.FromStream(new MemoryStream(buffer));
-				return result;
+				return Image.FromStream(new MemoryStream(buffer));
 			}
 			catch
 			{
-				Image result = null;
-				return result;
+				return null;
 			}
 		}
 
@@ -149,8 +143,7 @@ namespace Mall.CalraRio.Shell
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public string GetHTML(string url, string[] argnames, string[] argvalue)
 		{
-			Encoding encode = Encoding.UTF8;
-			return this.GetHTML(url, argnames, argvalue, "post", encode, 60, false, null);
+			return this.GetHTML(url, argnames, argvalue, "post", Encoding.UTF8, 60, false, null);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -180,26 +173,26 @@ namespace Mall.CalraRio.Shell
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public HttpWebResponse GetResponse(string url, string[] argnames, string[] argvalue, string method, Encoding Encode, int timeout, bool cookie, string refurl, string Proxyip, int Proxyport)
 		{
-			string text = "";
+			string postData = "";
 			for (int i = 0; i < argnames.Length && i < argvalue.Length; i++)
 			{
 				if (argnames[i] != null && argvalue[i] != null)
 				{
 					if (i != 0)
 					{
-						text += "&";
+						postData += "&";
 					}
 					if (argnames[i] == "")
 					{
-						text += string.Format("{0}", argvalue[i].Replace("=", "").Replace("&", "").Replace("?", ""));
+						postData += string.Format("{0}", argvalue[i].Replace("=", "").Replace("&", "").Replace("?", ""));
 					}
 					else
 					{
-						text += string.Format("{0}={1}", argnames[i].Replace("=", "").Replace("&", "").Replace("?", ""), argvalue[i].Replace("=", "").Replace("&", "").Replace("?", ""));
+						postData += string.Format("{0}={1}", argnames[i].Replace("=", "").Replace("&", "").Replace("?", ""), argvalue[i].Replace("=", "").Replace("&", "").Replace("?", ""));
 					}
 				}
 			}
-			byte[] bytes = Encode.GetBytes(text);
+			byte[] bytes = Encode.GetBytes(postData);
 			HttpWebRequest httpWebRequest = (HttpWebRequest)WebRequest.Create(url);
 			if (refurl != null)
 			{
@@ -240,7 +233,7 @@ namespace Mall.CalraRio.Shell
 			{
 				try
 				{
-					httpWebRequest.ContentLength = (long)bytes.Length;
+					httpWebRequest.ContentLength = bytes.Length;
 					httpWebRequest.Method = "POST";
 					httpWebRequest.ContentType = "application/x-www-form-urlencoded";
 					using (Stream requestStream = httpWebRequest.GetRequestStream())
@@ -249,9 +242,9 @@ namespace Mall.CalraRio.Shell
 						requestStream.Close();
 					}
 				}
-				catch (Exception ex2)
+				catch (Exception ex)
 				{
-					throw ex2;
+					throw ex;
 				}
 			}
 			else
@@ -263,32 +256,31 @@ namespace Mall.CalraRio.Shell
 				HttpWebResponse httpWebResponse = (HttpWebResponse)httpWebRequest.GetResponse();
 				if (httpWebResponse.Headers["Set-Cookie"] != null && httpWebRequest.CookieContainer != null)
 				{
-					string text2 = httpWebResponse.Headers["Set-Cookie"];
-					if (text2.IndexOf("deleted") == -1)
+					string setCookie = httpWebResponse.Headers["Set-Cookie"];
+					if (setCookie.IndexOf("deleted") == -1)
 					{
 						Regex regex = new Regex("(.*?)=(.*?);.*?expires=(.*?);.*?Path=(.*?)", RegexOptions.IgnoreCase);
-						foreach (Match match in regex.Matches(text2))
+						foreach (Match match in regex.Matches(setCookie))
 						{
-							Cookie cookie2 = new Cookie(match.Groups[1].Value, match.Groups[2].Value, match.Groups[4].Value);
-							cookie2.Expires = DateTime.Now.AddDays(10.0);
-							cookie2.Domain = new Uri(url).Host;
-							httpWebRequest.CookieContainer.Add(cookie2);
+							Cookie responseCookie = new Cookie(match.Groups[1].Value, match.Groups[2].Value, match.Groups[4].Value);
+							responseCookie.Expires = DateTime.Now.AddDays(10.0);
+							responseCookie.Domain = new Uri(url).Host;
+							httpWebRequest.CookieContainer.Add(responseCookie);
 						}
 					}
 				}
 				return httpWebResponse;
 			}
-			catch (Exception ex3)
+			catch (Exception ex)
 			{
-				throw ex3;
+				throw ex;
 			}
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public byte[] Download(string url, string[] argnames, string[] argvalue)
 		{
-			Encoding encode = Encoding.GetEncoding("GB2312");
-			return this.Download(url, argnames, argvalue, "post", encode, 60, false, null);
+			return this.Download(url, argnames, argvalue, "post", Encoding.GetEncoding("GB2312"), 60, false, null);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -300,23 +292,21 @@ namespace Mall.CalraRio.Shell
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public byte[] Download(string url, string[] argnames, string[] argvalue, string method, Encoding Encode, int timeout, bool cookie, string refurl)
 		{
-			byte[] result;
 			using (HttpWebResponse response = this.GetResponse(url, argnames, argvalue, method, Encode, timeout, cookie, refurl, null, 0))
 			{
 				using (Stream responseStream = response.GetResponseStream())
 				{
 					using (MemoryStream memoryStream = new MemoryStream())
 					{
-						byte[] array = new byte[1024];
-						for (int i = responseStream.Read(array, 0, array.Length); i > 0; i = responseStream.Read(array, 0, array.Length))
+						byte[] buffer = new byte[1024];
+						for (int i = responseStream.Read(buffer, 0, buffer.Length); i > 0; i = responseStream.Read(buffer, 0, buffer.Length))
 						{
-							memoryStream.Write(array, 0, i);
+							memoryStream.Write(buffer, 0, i);
 						}
-						result = memoryStream.ToArray();
+						return memoryStream.ToArray();
 					}
 				}
 			}
-			return result;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
