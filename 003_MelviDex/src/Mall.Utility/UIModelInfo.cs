@@ -68,11 +68,11 @@ namespace Mall.Utility
 
         public XmlElement ToXml(XmlDocument doc)
         {
-            XmlElement xmlElement = doc.CreateElement("Model");
+            XmlElement xmlModel = doc.CreateElement("Model");
             XmlElement xmlModeName = doc.CreateElement("ModelName");
-            XmlElement xmlElement2 = doc.CreateElement("NameSpace");
-            XmlElement xmlElement3 = doc.CreateElement("AssemblyName");
-            XmlElement xmlElement4 = doc.CreateElement("Url");
+            XmlElement xmlNameSpace = doc.CreateElement("NameSpace");
+            XmlElement xmlAssemblyName = doc.CreateElement("AssemblyName");
+            XmlElement xmlUrl = doc.CreateElement("Url");
             XmlElement xmlNumElement = doc.CreateElement("ModelID");
             XmlElement xmlVersion = doc.CreateElement("Version");
             XmlElement xmlGroupName = doc.CreateElement("ModelGroup");
@@ -85,27 +85,27 @@ namespace Mall.Utility
             groupNameAttr.Value = ModelClass;
             referAssNameAttr.Value = RefModel;
             xmlModeName.InnerText = UIName;
-            xmlElement2.InnerText = UINameSpace;
-            xmlElement3.InnerText = AssemblyName;
+            xmlNameSpace.InnerText = UINameSpace;
+            xmlAssemblyName.InnerText = AssemblyName;
             xmlNumElement.InnerText = ModelNum.ToString();
             xmlVersion.InnerText = Version.ToString();
             xmlBizModel.InnerText = BizModel;
             xmlGroupName.InnerText = ModelGroup;
-            xmlElement4.InnerText = Url;
+            xmlUrl.InnerText = Url;
             xmlFillContainer.InnerText = FillContainer ? "1" : "0";
             
-            xmlElement.Attributes.Append(groupNameAttr);
-            xmlElement.Attributes.Append(referAssNameAttr);
-            xmlElement.AppendChild(xmlModeName);
-            xmlElement.AppendChild(xmlElement2);
-            xmlElement.AppendChild(xmlElement3);
-            xmlElement.AppendChild(xmlGroupName);
-            xmlElement.AppendChild(xmlNumElement);
-            xmlElement.AppendChild(xmlVersion);
-            xmlElement.AppendChild(xmlElement4);
-            xmlElement.AppendChild(xmlFillContainer);
-            xmlElement.AppendChild(xmlBizModel);
-            xmlElement.AppendChild(xmlActionName);
+            xmlModel.Attributes.Append(groupNameAttr);
+            xmlModel.Attributes.Append(referAssNameAttr);
+            xmlModel.AppendChild(xmlModeName);
+            xmlModel.AppendChild(xmlNameSpace);
+            xmlModel.AppendChild(xmlAssemblyName);
+            xmlModel.AppendChild(xmlGroupName);
+            xmlModel.AppendChild(xmlNumElement);
+            xmlModel.AppendChild(xmlVersion);
+            xmlModel.AppendChild(xmlUrl);
+            xmlModel.AppendChild(xmlFillContainer);
+            xmlModel.AppendChild(xmlBizModel);
+            xmlModel.AppendChild(xmlActionName);
             foreach (var item in AllAction)
             {
                 if (item.ActionID < 100)
@@ -124,7 +124,7 @@ namespace Mall.Utility
                 xmlAction.Attributes.Append(summaryAttr);
                 xmlActionName.AppendChild(xmlAction);
             }
-            return xmlElement;
+            return xmlModel;
         }
 
         /// <summary>
@@ -147,30 +147,30 @@ namespace Mall.Utility
         {
             UIModelInfo info = new UIModelInfo();
             info.UIName = xml.GetElementsByTagName("ModelName")[0].InnerText;
-            XmlNodeList xnl = xml.GetElementsByTagName("NameSpace");
-            if (xnl.Count > 0)
+            XmlNodeList nameSpaceList = xml.GetElementsByTagName("NameSpace");
+            if (nameSpaceList.Count > 0)
             {
-                info.UINameSpace = xnl[0].InnerText;
+                info.UINameSpace = nameSpaceList[0].InnerText;
             }
-            XmlNodeList xnl4=xml.GetElementsByTagName("AssemblyName");
-            if (xnl4.Count > 0)
+            XmlNodeList assemblyNameList=xml.GetElementsByTagName("AssemblyName");
+            if (assemblyNameList.Count > 0)
             {
-                info.AssemblyName = xnl4[0].InnerText;
+                info.AssemblyName = assemblyNameList[0].InnerText;
             }
             info.ModelClass = xml.GetAttribute("GroupName");
             info.ModelNum = Int32.Parse(xml.GetElementsByTagName("ModelID")[0].InnerText);
-            XmlNodeList xnl5 = xml.GetElementsByTagName("Version");
-            if (xnl5.Count > 0)
-                info.Version = Int32.Parse(xnl5[0].InnerText);
-            XmlNodeList xnl2 = xml.GetElementsByTagName("Url");
-            if (xnl2.Count > 0)
+            XmlNodeList versionList = xml.GetElementsByTagName("Version");
+            if (versionList.Count > 0)
+                info.Version = Int32.Parse(versionList[0].InnerText);
+            XmlNodeList urlList = xml.GetElementsByTagName("Url");
+            if (urlList.Count > 0)
             {
-                info.Url = xnl2[0].InnerText;
+                info.Url = urlList[0].InnerText;
             }
-            XmlNodeList xnl3 = xml.GetElementsByTagName("ModelGroup");
-            if (xnl3.Count > 0)
+            XmlNodeList modelGroupList = xml.GetElementsByTagName("ModelGroup");
+            if (modelGroupList.Count > 0)
             {
-                info.ModelGroup = xnl3[0].InnerText;
+                info.ModelGroup = modelGroupList[0].InnerText;
             }
             info.RefModel = xml.GetAttribute("Refer");
 
