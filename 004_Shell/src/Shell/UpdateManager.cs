@@ -64,24 +64,24 @@ namespace Mall.CalraRio.Shell
                 {
                     try
                     {
-                        byte[] r = hg.Download(url, keys, new string[] { fileName, position.ToString(), length.ToString() });
-                        var xml = System.Text.Encoding.UTF8.GetString(r);
+                        byte[] responseBytes = hg.Download(url, keys, new string[] { fileName, position.ToString(), length.ToString() });
+                        var xml = System.Text.Encoding.UTF8.GetString(responseBytes);
                         if (!xml.Contains("<d2p1:ErrorCode>0<"))
                         {
                             result = false;
                             throw new Exception("升级包下载失败");
                         }
                         result = true;
-                        string base64str = @"(?<=\<DownloadBytes\>).+(?=\<\/DownloadBytes\>)";
-                        byteArrayFile = Convert.FromBase64String((Regex.Match(xml, base64str)).Value);
+                        string downloadBytesPattern = @"(?<=\<DownloadBytes\>).+(?=\<\/DownloadBytes\>)";
+                        byteArrayFile = Convert.FromBase64String((Regex.Match(xml, downloadBytesPattern)).Value);
                         if (byteArrayFile == null || byteArrayFile.Length == 0)
                         {
                             break;
                         }
-                        string frequency = Regex.Match(xml, @"(?<=\<TotalLength\>).+(?=\<\/TotalLength\>)").ToString();
-                        int totalFkkength = Convert.ToInt32(frequency);
+                        string totalLengthText = Regex.Match(xml, @"(?<=\<TotalLength\>).+(?=\<\/TotalLength\>)").ToString();
+                        int totalLength = Convert.ToInt32(totalLengthText);
                         long recvpos = length * index;
-                        int process = Convert.ToInt32(Convert.ToDecimal(recvpos) / Convert.ToDecimal(totalFkkength) * 100);
+                        int process = Convert.ToInt32(Convert.ToDecimal(recvpos) / Convert.ToDecimal(totalLength) * 100);
                         ChangeProcess(process);
                         fs.Seek(recvpos, SeekOrigin.Begin);
                         fs.Write(byteArrayFile, 0, byteArrayFile.Length);
@@ -133,13 +133,13 @@ namespace Mall.CalraRio.Shell
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static void StartUpdate(string fileName)
         {
-            string clothFile = Path.Combine(_LocalDir, fileName);
+            string packageFile = Path.Combine(_LocalDir, fileName);
             string exeFile = Path.Combine(_LocalDir, string.Format("{0}.exe", Path.GetFileNameWithoutExtension(fileName)));
             if (File.Exists(exeFile))
             {
                 File.Delete(exeFile);
             }
-            File.Move(clothFile, exeFile);
+            File.Move(packageFile, exeFile);
             Process process = new Process();
             process.StartInfo.FileName = exeFile;
             process.StartInfo.Arguments = "Mall.CalraRio.Shell.exe";
