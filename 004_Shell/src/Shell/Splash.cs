@@ -32,12 +32,12 @@ namespace Mall.CalraRio.Shell
             IntPtr hOldBitmap = IntPtr.Zero;
             try
             {
-                System.Drawing.Graphics TempHics = System.Drawing.Graphics.FromImage(bitmap);
-                TempHics.FillRectangle(new SolidBrush(Color.White), 63, 307, 370, 18);
-                TempHics.DrawString(ShowText, new System.Drawing.Font("微软雅黑", 10), new SolidBrush(Color.Gray), 63, 308);
+                System.Drawing.Graphics graphics = System.Drawing.Graphics.FromImage(bitmap);
+                graphics.FillRectangle(new SolidBrush(Color.White), 63, 307, 370, 18);
+                graphics.DrawString(ShowText, new System.Drawing.Font("微软雅黑", 10), new SolidBrush(Color.Gray), 63, 308);
 
-                TempHics.FillRectangle(new SolidBrush(Color.Orange), 63, 324, (370 * Percent) / 100, 2);
-                TempHics.Flush();
+                graphics.FillRectangle(new SolidBrush(Color.Orange), 63, 324, (370 * Percent) / 100, 2);
+                graphics.Flush();
 
                 hBitmap = bitmap.GetHbitmap(Color.FromArgb(0));
                 hOldBitmap = CommonAPI.SelectObject(tempDc, hBitmap);
@@ -119,9 +119,9 @@ namespace Mall.CalraRio.Shell
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                CreateParams params1 = base.CreateParams;
-                params1.ExStyle = CommonAPI.WS_EX_LAYERED;
-                return params1;
+                CreateParams createParams = base.CreateParams;
+                createParams.ExStyle = CommonAPI.WS_EX_LAYERED;
+                return createParams;
             }
         }
         #region Dispose
