@@ -126,7 +126,7 @@ namespace Mall.CalraRio.Shell
                 _host = defaultServerIP;
                 LocalSetting.Curr[key] = _host;
             }
-            var r = "OK";
+            var response = "OK";
             try
             {
                 if (!_host.StartsWith("http://") && !_host.StartsWith("https://"))
@@ -138,8 +138,8 @@ namespace Mall.CalraRio.Shell
                 {
                     _host = string.Format("{0}/", _host);
                 }
-                r = hg.GetHTML(string.Format("{0}Global/DTOConnectTest", _host));
-                if (string.IsNullOrEmpty(r) || !r.StartsWith("<?xml", true, System.Globalization.CultureInfo.CurrentCulture))
+                response = hg.GetHTML(string.Format("{0}Global/DTOConnectTest", _host));
+                if (string.IsNullOrEmpty(response) || !response.StartsWith("<?xml", true, System.Globalization.CultureInfo.CurrentCulture))
                 {
                     MessageBox.Show("服务器无法连接,请稍候重试。");
                     return false;
@@ -151,15 +151,15 @@ namespace Mall.CalraRio.Shell
                 MessageBox.Show("服务器无法连接,请稍候重试。");
                 return false;
             }
-            return !string.IsNullOrEmpty(r);
+            return !string.IsNullOrEmpty(response);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         static bool IsLatestVersion()
         {
             string localVersion = LocalSetting.Curr["Version"];
-            int local_version = 0;
-            if (string.IsNullOrWhiteSpace(localVersion) || !int.TryParse(localVersion, out local_version))
+            int localVersionNumber = 0;
+            if (string.IsNullOrWhiteSpace(localVersion) || !int.TryParse(localVersion, out localVersionNumber))
             {
                 throw new Exception("找不到本地程序版本信息，请联系管理员！");
             }
@@ -187,7 +187,7 @@ namespace Mall.CalraRio.Shell
             }
             _Version = int.Parse(versionMatch.Value);
 
-            return local_version >= _Version;
+            return localVersionNumber >= _Version;
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
