@@ -57,26 +57,26 @@ namespace Mall.CalraRio.Shell
             {
                 string _namespace = "Mall.CalraRio.Shell";
                 string clientName = _namespace + "." + strName;
-                Form obj = (Form)Assembly.Load(_namespace).CreateInstance(clientName, false,
+                Form form = (Form)Assembly.Load(_namespace).CreateInstance(clientName, false,
                         BindingFlags.CreateInstance, null,
                         new object[] { value },
                         null, null);
-                if (obj != null)
+                if (form != null)
                 {
-                    obj.StartPosition = FormStartPosition.CenterParent;
-                    obj.TopMost = true;
+                    form.StartPosition = FormStartPosition.CenterParent;
+                    form.TopMost = true;
                     if (isDialog)
                     {
-                        if (obj.ShowDialog() == DialogResult.OK)
+                        if (form.ShowDialog() == DialogResult.OK)
                         {
                             foreach (Type t in Assembly.Load(_namespace).GetExportedTypes())
                             {
                                 if (t.Name != strName)
                                     continue;
-                                MethodInfo MI = t.GetMethod("getReturnValue");
-                                if (MI != null)
+                                MethodInfo getReturnValueMethod = t.GetMethod("getReturnValue");
+                                if (getReturnValueMethod != null)
                                 {
-                                    ret = MI.Invoke(obj, new object[] { value }).ToString();
+                                    ret = getReturnValueMethod.Invoke(form, new object[] { value }).ToString();
                                     break;
                                 }
                             }
@@ -84,7 +84,7 @@ namespace Mall.CalraRio.Shell
                     }
                     else
                     {
-                        obj.Show();
+                        form.Show();
                     }
                 }
             }
@@ -328,10 +328,10 @@ namespace Mall.CalraRio.Shell
                 }
                 if (!isWPA)
                 {
-                    string chs = "0123456789ABCDEF";
+                    string hexDigits = "0123456789ABCDEF";
                     for (int i = 0; i < wifiPass.Length; i++)
                     {
-                        if (chs.IndexOf(wifiPass[i].ToString()) == -1)
+                        if (hexDigits.IndexOf(wifiPass[i].ToString()) == -1)
                         {
                             return "无线密码有非16进制字符";
                         }
@@ -510,9 +510,9 @@ namespace Mall.CalraRio.Shell
             return ret;
         }
 
-        private byte[] GetMacAddress(string mscstr)
+        private byte[] GetMacAddress(string macText)
         {
-            string[] vals = mscstr.Split('-');
+            string[] vals = macText.Split('-');
             if (vals.Length != 6) return null;
             byte[] ret = new byte[6];
             try
@@ -624,8 +624,8 @@ namespace Mall.CalraRio.Shell
             try
             {
                 url = DTOGater.Host + url;
-                string tmp = PostDTO(url, json, cookies);
-                var response = JsonSerializer.DeserializeFromString<DTOPrintResponse>(tmp);
+                string responseJson = PostDTO(url, json, cookies);
+                var response = JsonSerializer.DeserializeFromString<DTOPrintResponse>(responseJson);
                 foreach (var t in response.Rows)
                 {
                     if (t.Staut)
@@ -729,10 +729,10 @@ namespace Mall.CalraRio.Shell
                 string[] cs = cookies.Split(new char[] { ';' }, StringSplitOptions.RemoveEmptyEntries);
                 foreach (string c in cs)
                 {
-                    string[] ms = c.Split('=');
-                    if (ms.Length == 2)
+                    string[] nameValue = c.Split('=');
+                    if (nameValue.Length == 2)
                     {
-                        var cookie = new Cookie(ms[0].Trim(), ms[1].Trim().Replace(",", "%2c"), "/", new Uri(DTOGater.Host).Host);
+                        var cookie = new Cookie(nameValue[0].Trim(), nameValue[1].Trim().Replace(",", "%2c"), "/", new Uri(DTOGater.Host).Host);
                         cookie.Expires = DateTime.Now.AddMinutes(30);
                         cc.Add(cookie);
                     }
@@ -805,16 +805,16 @@ namespace Mall.CalraRio.Shell
         public string savePrintSite(string print, string packageTicketPrint, string sprintratio, string packageTicketScale)
         {
             ResultSavePrintSite result = new ResultSavePrintSite() { IsOk = false };
-            int radio = 0;
-            int.TryParse(sprintratio, out radio);
-            int piaoRadio = 0;
-            int.TryParse(packageTicketScale, out piaoRadio);
-            if (radio > 100 || radio < 1)
+            int saleScale = 0;
+            int.TryParse(sprintratio, out saleScale);
+            int packageScale = 0;
+            int.TryParse(packageTicketScale, out packageScale);
+            if (saleScale > 100 || saleScale < 1)
             {
                 result.Message = "打印比例需要为1-100之间的数字";
                 return result.ToJson();
             }
-            if (piaoRadio < 1 || piaoRadio > 200)
+            if (packageScale < 1 || packageScale > 200)
             {
                 result.Message = "门票打印比例需要为1-200之间的数字";
                 return result.ToJson();
@@ -824,8 +824,8 @@ namespace Mall.CalraRio.Shell
                 LocalSetting.Curr["SaleTicketPrinter"] = print;
                 LocalSetting.Curr["PackageTicketPrinter"] = packageTicketPrint;
             }
-            LocalSetting.Curr["SaleTicketScale"] = radio.ToString();
-            LocalSetting.Curr["PackageTicketScale"] = piaoRadio.ToString();
+            LocalSetting.Curr["SaleTicketScale"] = saleScale.ToString();
+            LocalSetting.Curr["PackageTicketScale"] = packageScale.ToString();
             result.IsOk = true;
             return result.ToJson();
         }
@@ -856,12 +856,12 @@ namespace Mall.CalraRio.Shell
             {
                 return "要打开的地址为空";
             }
-            string w = url.Trim();
-            if (!w.StartsWith("http://", StringComparison.OrdinalIgnoreCase) && !w.StartsWith("https://", StringComparison.OrdinalIgnoreCase))
+            string trimmedUrl = url.Trim();
+            if (!trimmedUrl.StartsWith("http://", StringComparison.OrdinalIgnoreCase) && !trimmedUrl.StartsWith("https://", StringComparison.OrdinalIgnoreCase))
             {
-                return string.Format("要打开的地址格式不正确:{0}", w);
+                return string.Format("要打开的地址格式不正确:{0}", trimmedUrl);
             }
-            Process.Start(Environment.OSVersion.Platform == PlatformID.Unix ? new ProcessStartInfo("xdg-open", "\"" + w + "\"") : new ProcessStartInfo(w));//Mono 不把网址交给系统浏览器：由 xdg-open 打开
+            Process.Start(Environment.OSVersion.Platform == PlatformID.Unix ? new ProcessStartInfo("xdg-open", "\"" + trimmedUrl + "\"") : new ProcessStartInfo(trimmedUrl));//Mono 不把网址交给系统浏览器：由 xdg-open 打开
             return null;
         }
 
@@ -887,14 +887,14 @@ namespace Mall.CalraRio.Shell
             {
                 if (item.Value is Dictionary<string, object>)
                 {
-                    StringBuilder c = new StringBuilder();
-                    c.Append("{");
-                    foreach (var item2 in (Dictionary<string, object>)item.Value)
+                    StringBuilder nestedJson = new StringBuilder();
+                    nestedJson.Append("{");
+                    foreach (var nestedItem in (Dictionary<string, object>)item.Value)
                     {
-                        c.Append(string.Format("\"{0}\":\"{1}\",", item2.Key, item2.Value.ToString()));
+                        nestedJson.Append(string.Format("\"{0}\":\"{1}\",", nestedItem.Key, nestedItem.Value.ToString()));
                     }
-                    c.Append("}");
-                    jsonStr.Append(string.Format("\"{0}\":{1},", item.Key, c.ToString()));
+                    nestedJson.Append("}");
+                    jsonStr.Append(string.Format("\"{0}\":{1},", item.Key, nestedJson.ToString()));
                 }
                 else
                 {
