@@ -81,10 +81,10 @@ namespace Mall.CalraRio.Shell.Inc
             if (_printModel.PrinterType == 0)
             {
                 var value = LocalSetting.Curr["SaleTicketScale"];
-                int tmp = 0;
-                if (value != null && int.TryParse(value, out tmp) && tmp > 0)
+                int scale = 0;
+                if (value != null && int.TryParse(value, out scale) && scale > 0)
                 {
-                    PrintWidth = PrintWidth * tmp / 100;
+                    PrintWidth = PrintWidth * scale / 100;
                 }
             }
 
@@ -109,10 +109,10 @@ namespace Mall.CalraRio.Shell.Inc
                     if (_printModel.IsFixed)
                     {
                         //固定打印内容，不需要自动变化
-                        RectangleF ct = new RectangleF(item.Point.X, item.Point.Y, item.Point.Width, item.Point.Height);
+                        RectangleF destRect = new RectangleF(item.Point.X, item.Point.Y, item.Point.Width, item.Point.Height);
 
                         e.Graphics.DrawImage(img,
-                            ct,
+                            destRect,
                             new RectangleF(0, 0, item.Point.Width, item.Point.Height), GraphicsUnit.Pixel);
 
                         CurrLiney = CurrLiney + item.Point.Height;//当前行的打印位置，不需要重新计算，直接加上图片的高度
@@ -147,7 +147,7 @@ namespace Mall.CalraRio.Shell.Inc
                         }
                         else//图片宽度和高度小于等于打印大小，则进行放大
                         {
-                            ratio = (float)fixedWidth / (float)img.Width;
+                            ratio = (float)fixedWidth / img.Width;
                             width = (int)(imgWidth*ratio);
                             height = (int)(imgHeight*ratio);
                         }
