@@ -91,13 +91,13 @@ namespace Mall.Utility
                     }
                     switch (btype)
                     {
-                        case 0x06:
+                        case PackIO.BLOCK_END:
                             end = true;
                             break;
-                        case 0x02:
+                        case PackIO.BLOCK_VERSION:
                             BuildVersion = io.ReadInt();
                             break;
-                        case 0x05:
+                        case PackIO.BLOCK_FILE:
                             long startpos = fs.Position;
                             string path = io.ReadString();
                             int len = (int)(bodylen - (fs.Position - startpos));
@@ -108,7 +108,7 @@ namespace Mall.Utility
                             _AllFiles.Add(path, pi);
                             fs.Seek(len, SeekOrigin.Current);
                             break;
-                        case 0x04:
+                        case PackIO.BLOCK_ENCRY:
                             IsEncry = io.ReadByte() == 0 ? false : true;
                             break;
                         default:

@@ -55,29 +55,29 @@ namespace Mall.Utility.Package
                 PackIO packIO = new PackIO(fileStream);
 
                 //packtype
-                packIO.WriteByte(1);
+                packIO.WriteByte(PackIO.BLOCK_PACKTYPE);
                 packIO.WriteInt(1);
                 packIO.WriteByte(this.PackVersion);
 
                 //buildversion
-                packIO.WriteByte(2);
+                packIO.WriteByte(PackIO.BLOCK_VERSION);
                 packIO.WriteInt(4);
                 packIO.WriteInt(BuildVersion);
 
                 //compress
-                packIO.WriteByte(3);
+                packIO.WriteByte(PackIO.BLOCK_COMPRESS);
                 packIO.WriteInt(1);
                 packIO.WriteByte(0);
 
                 //encryp
-                packIO.WriteByte(4);
+                packIO.WriteByte(PackIO.BLOCK_ENCRY);
                 packIO.WriteInt(1);
                 packIO.WriteByte(this.IsEncry ? (byte)1 : (byte)0);
                 
                 //pack files
                 foreach (string filename in files)
                 {
-                    packIO.WriteByte(5);
+                    packIO.WriteByte(PackIO.BLOCK_FILE);
                     string targetfile = filename.Substring(basedir.Length, filename.Length - basedir.Length);
 
                     byte[] filedata = File.ReadAllBytes(filename);
@@ -97,7 +97,7 @@ namespace Mall.Utility.Package
                 }
 
                 //buildpackend
-                packIO.WriteByte(6);
+                packIO.WriteByte(PackIO.BLOCK_END);
                 packIO.WriteInt(0);
 
                 byte[] pos = BitConverter.GetBytes(packlength);
@@ -120,22 +120,22 @@ namespace Mall.Utility.Package
                 PackIO packIO = new PackIO(fileStream);
 
                 //packtype
-                packIO.WriteByte(1);
+                packIO.WriteByte(PackIO.BLOCK_PACKTYPE);
                 packIO.WriteInt(1);
                 packIO.WriteByte(this.PackVersion);
 
                 //buildversion
-                packIO.WriteByte(2);
+                packIO.WriteByte(PackIO.BLOCK_VERSION);
                 packIO.WriteInt(4);
                 packIO.WriteInt(BuildVersion);
 
                 //compress
-                packIO.WriteByte(3);
+                packIO.WriteByte(PackIO.BLOCK_COMPRESS);
                 packIO.WriteInt(1);
                 packIO.WriteByte(0);
 
                 //encryp
-                packIO.WriteByte(4);
+                packIO.WriteByte(PackIO.BLOCK_ENCRY);
                 packIO.WriteInt(1);
                 packIO.WriteByte(this.IsEncry?(byte)1:(byte)0);
 
@@ -143,7 +143,7 @@ namespace Mall.Utility.Package
                 //pack files
                 foreach (string filename in files)
                 {
-                    packIO.WriteByte(5);
+                    packIO.WriteByte(PackIO.BLOCK_FILE);
                     string targetfile = filename.Substring(basedir.Length, filename.Length - basedir.Length);
 
                     byte[] filedata = File.ReadAllBytes(filename);
@@ -163,7 +163,7 @@ namespace Mall.Utility.Package
                 }
 
                 //buildpackend
-                packIO.WriteByte(6);
+                packIO.WriteByte(PackIO.BLOCK_END);
                 packIO.WriteInt(0);
 
                 fileStream.Flush();
