@@ -29,8 +29,7 @@ namespace Mall.Utility
             List<System.Reflection.Assembly> list = new List<System.Reflection.Assembly>();
             foreach (var item in assemblyNames)
             {
-                System.Reflection.Assembly t = GetAssemblyByName(item);
-                list.Add(t);
+                list.Add(GetAssemblyByName(item));
             }
             return list;
         }
@@ -74,8 +73,7 @@ namespace Mall.Utility
             int hashcode = assemblyName.GetHashCode();
             System.Reflection.Assembly ass = GetAssemblyByName(assemblyName);
             int hashtype = typeFullName.GetHashCode();
-            Dictionary<int, Type> asstypes = null;
-            asstypes = _LoadedTypes[hashcode];
+            Dictionary<int, Type> asstypes = _LoadedTypes[hashcode];
             if (asstypes.ContainsKey(hashtype))
             {
                 return asstypes[hashtype];

@@ -26,8 +26,7 @@ namespace Mall.Utility
         /// <returns>Unix时间戳格式</returns>  
         public static Int64 DateTimeToStamp(System.DateTime time)
         {
-            Int64 mseconds = (Int64)(time.ToUniversalTime() - BaseTime).TotalMilliseconds;
-            return mseconds;
+            return (Int64)(time.ToUniversalTime() - BaseTime).TotalMilliseconds;
         }
 
         /// <summary>  
@@ -37,8 +36,7 @@ namespace Mall.Utility
         /// <returns></returns>  
         public static DateTime ConvertJavaMiliSecondToDateTime(long javaMS)
         {
-            DateTime dateTime = new System.DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc);
-            return dateTime.Add(new TimeSpan(javaMS * TimeSpan.TicksPerMillisecond)).ToLocalTime();
+            return BaseTime.Add(new TimeSpan(javaMS * TimeSpan.TicksPerMillisecond)).ToLocalTime();
         }
     }
 }

@@ -78,10 +78,9 @@ namespace Mall.Utility
         /// <returns></returns>
         public static byte[] ConvertToUTF8Byte(byte[] source)
         {
-            byte[] sourceByteArray = source;
-            if (Device.ConvertToUTF8(sourceByteArray, sourceByteArray.Length) != 0)
+            if (Device.ConvertToUTF8(source, source.Length) != 0)
                 return null;
-            return sourceByteArray;
+            return source;
         }
     }
 }
