@@ -53,8 +53,8 @@ namespace Mall.Utility
 
             if (_UILib.ContainsKey(info.ModelNum))
             {
-                UIModelInfo tmp=_UILib[info.ModelNum];
-                if (info.Version > tmp.Version)
+                UIModelInfo existing=_UILib[info.ModelNum];
+                if (info.Version > existing.Version)
                 {
                     _UILib[info.ModelNum] = info;
                 }

@@ -10,16 +10,16 @@ namespace Mall.Utility
         /// <param name="value">小数,不应传入空值，否则将会报错</param>
         public static string ToString(decimal value)
         {
-            string m_value = value.ToString("F5");
-            int index = m_value.Length;
-            for (int i = m_value.Length - 1; i > 0; i--)
-                if (m_value[i] != '0')
+            string text = value.ToString("F5");
+            int index = text.Length;
+            for (int i = text.Length - 1; i > 0; i--)
+                if (text[i] != '0')
                 { break; }
                 else
                 { index = i; }
-            if (m_value[index - 1] == '.')
+            if (text[index - 1] == '.')
                 index--;
-            return m_value.Substring(0, index);
+            return text.Substring(0, index);
         }
 
         public static decimal GetNumberFromObject(object obj)

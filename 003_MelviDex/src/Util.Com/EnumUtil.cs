@@ -105,7 +105,7 @@ namespace Mall.Utility
 
         private static List<EnumInfo> GetInfos(Type objType)
         {
-            List<EnumInfo> _infoList = new List<EnumInfo>();
+            List<EnumInfo> infoList = new List<EnumInfo>();
 
             FieldInfo[] objFields = objType.GetFields(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic);
 
@@ -130,10 +130,10 @@ namespace Mall.Utility
                 }
                 string test = info.Value.ToString();
 
-                _infoList.Add(info);
+                infoList.Add(info);
             }
 
-            return _infoList;
+            return infoList;
         }
         /// <summary>
         /// 获得枚举选项集（字符串）
@@ -149,8 +149,8 @@ namespace Mall.Utility
             string[] tempEnum = tEnum.ToString().Split(c);
             foreach (var item in tempEnum)
             {
-                TType dd = (TType)Enum.Parse(typeof(TEnum), item);
-                sbBuilder.Append(dd.ToString() + "|");
+                TType value = (TType)Enum.Parse(typeof(TEnum), item);
+                sbBuilder.Append(value.ToString() + "|");
             }
             return sbBuilder.ToString().Substring(0, sbBuilder.Length - 1);
         }

@@ -187,8 +187,8 @@ namespace Mall.Utility.FingerPrint
                     libsgroup.Add(new List<byte[]>());
                 }
                 int index = (i / pergroup);
-                List<byte[]> ll = libsgroup[index];
-                ll.Add(libs[i]);
+                List<byte[]> libGroup = libsgroup[index];
+                libGroup.Add(libs[i]);
             }
 
             List<Thread> matchthreads = new List<Thread>();

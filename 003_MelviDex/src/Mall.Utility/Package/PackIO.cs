@@ -56,11 +56,11 @@ namespace Mall.Utility.Package
                 return null;
             }
 
-            byte[] fs = new byte[btlen];
+            byte[] bytes = new byte[btlen];
 
-            _FileStream.Read(fs, 0, fs.Length);
+            _FileStream.Read(bytes, 0, bytes.Length);
 
-            return Encoding.UTF8.GetString(fs);
+            return Encoding.UTF8.GetString(bytes);
         }
 
         public void WriteString(string val)
@@ -70,16 +70,16 @@ namespace Mall.Utility.Package
                 WriteInt(0);
                 return;
             }
-            byte[] fs= Encoding.UTF8.GetBytes(val);
-            WriteInt(fs.Length);
+            byte[] bytes= Encoding.UTF8.GetBytes(val);
+            WriteInt(bytes.Length);
 
-            _FileStream.Write(fs, 0, fs.Length);
+            _FileStream.Write(bytes, 0, bytes.Length);
         }
 
         public int GetStringBtLen(string val)
         {
-            byte[] fs = Encoding.UTF8.GetBytes(val);
-            return fs.Length;
+            byte[] bytes = Encoding.UTF8.GetBytes(val);
+            return bytes.Length;
         }
     }
 }

@@ -29,8 +29,8 @@ namespace Mall.Utility
 
             for (; i < p_Data.Length; i++)
             {
-                byte data2 = p_Data[i];
-                if (data2 == data)
+                byte currentByte = p_Data[i];
+                if (currentByte == data)
                 {
                     if (!lastIsRepeat && count > 1)
                     {
@@ -104,7 +104,7 @@ namespace Mall.Utility
                 }
                 else
                 {
-                    data = data2;
+                    data = currentByte;
                     if (!lastIsRepeat)
                     {
                         if (count == BLOCKMAX)
@@ -261,7 +261,7 @@ namespace Mall.Utility
 
                 if (bitArray.Get(15))
                 {
-                    count = (Int16)((int)count + 32768);
+                    count = (Int16)(count + 32768);
 
                     temp = null;
                     temp = new byte[resultCount + count];
