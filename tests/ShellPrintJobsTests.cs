@@ -143,20 +143,19 @@ namespace Mall.Tests
                 if (px[start] == '\n') n++;
             }
             var size = Encoding.ASCII.GetString(px, 3, start - 3).Split(' ', '\n');
-            int w = int.Parse(size[0]), h = int.Parse(size[1]), longest = 0, blue = 0, firstLine = -1, lastLine = -1;
+            int w = int.Parse(size[0]), h = int.Parse(size[1]), blue = 0, firstLine = -1, lastLine = -1;
             for (int y = 0; y < h; y++)
             {
                 for (int x = 0, run = 0; x < w; x++)
                 {
                     int i = start + (y * w + x) * 3;
                     run = px[i] < 100 && px[i + 1] < 100 && px[i + 2] < 100 ? run + 1 : 0;
-                    longest = Math.Max(longest, run);
                     firstLine = run > w / 3 && firstLine < 0 ? y : firstLine;
                     lastLine = run > w / 3 ? y : lastLine;
                     blue += px[i] < 100 && px[i + 1] < 100 && px[i + 2] > 150 ? 1 : 0;
                 }
             }
-            Assert.True(longest > w / 3, "横线没有印出");
+            Assert.True(firstLine >= 0, "横线没有印出");
             Assert.True(blue > 100, "图片没有印出");
             Assert.True(lastLine - firstLine > h / 20, "缩小的图片之后的横线没有印在页内");
 
