@@ -55,6 +55,7 @@ namespace Mall.Tests
             Assert.False(failed.IsOK());
             Assert.Equal("500", failed.ResponseStatus.ErrorCode);
             Assert.Equal("保存失败", failed.ResponseStatus.Message);
+            Assert.False(new BaseResponse("保存失败").IsOK());
 
             var third = new DTOThirdResponeBase();
             Assert.True(third.IsSuccess);

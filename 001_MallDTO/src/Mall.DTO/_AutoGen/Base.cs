@@ -85,7 +85,7 @@ namespace Mall.DTO
         /// </summary>
         /// <param name="message">错误信息</param>
         /// <param name="errorCode">错误代码</param>
-        public BaseResponse(string message, int errorCode = 0)
+        public BaseResponse(string message, int errorCode = 1)
         {
             ResponseStatus = new ServiceStack.ResponseStatus(errorCode.ToString(), message);
         }
