@@ -151,7 +151,11 @@ namespace Mall.Tests
             Assert.Equal("项目IP与网关不在同一网段", WriteWep(gateway: "10.0.0.1"));
             Assert.Equal("BSSID输入不合法,输入例如:E3-89-7A-89-22-AC", WriteWep(bssid: "E3-89-7A-89-22"));
             Assert.Equal("SSID不能为空", WriteWep(ssid: ""));
+            Assert.Equal("SSID不能超过14位", WriteWep(ssid: "MallWifi-Floor2-Guest"));
+            Assert.Equal("无线密码不能超过15位", Js.card_WriteMachinePortInfo(201, "10.1.2.3", "255.255.0.0", "10.1.2.254", "10.1.2.200", "", "MallWifi", "mall-wifi-passphrase",
+                true, false, true, true, 0, false, true, false));
             Assert.Equal("无线密码有非16进制字符", WriteWep(key: "01234567GZ"));
+            Assert.Equal("无线密码须为10位16进制字符", WriteWep(key: "01234567"));
             Assert.Equal(blank, File.ReadAllBytes(path));
             Reader(Path.Combine(_Dir, "none"));
             Assert.Equal("写入IP地址失败！", WriteWep());

@@ -326,6 +326,10 @@ namespace Mall.CalraRio.Shell
                 {
                     return "SSID不能为空";
                 }
+                if (wifiSSID.Length > 14)
+                {
+                    return "SSID不能超过14位";
+                }
                 if (!isWPA)
                 {
                     string hexDigits = "0123456789ABCDEF";
@@ -335,6 +339,10 @@ namespace Mall.CalraRio.Shell
                         {
                             return "无线密码有非16进制字符";
                         }
+                    }
+                    if (wifiPass.Length != 10)
+                    {
+                        return "无线密码须为10位16进制字符";
                     }
                 }
             }
@@ -450,6 +458,10 @@ namespace Mall.CalraRio.Shell
             {
                 //写WPA-PSK无线连接密码的WIFI参数
                 byte[] wpaByte = Encoding.ASCII.GetBytes(wifiPass);
+                if (wpaByte.Length > 15)
+                {
+                    return "无线密码不能超过15位";
+                }
                 for (int i = 0; i < wpaByte.Length; i++)
                 {
                     passWifiConfig[i] = wpaByte[i];
