@@ -78,5 +78,13 @@ namespace Mall.Tests
                 @"{""TotalAmount"":120.5,""DiscountAmount"":20.25,""AccountsPayable"":999}");
             Assert.Equal(100.25m, sell.AccountsPayable);
         }
+
+        [Fact]
+        public void WeChatGateway_NonceKeepsItsText()
+        {
+            var req = JsonSerializer.DeserializeFromString<Mall.DTO.CalraRio.WeChat.DTOWeChatGatewayRequest>(
+                @"{""signature"":""s"",""timestamp"":""1700000000"",""nonce"":""09876543210"",""echostr"":""e""}");
+            Assert.Equal("09876543210", $"{req.nonce}");
+        }
     }
 }

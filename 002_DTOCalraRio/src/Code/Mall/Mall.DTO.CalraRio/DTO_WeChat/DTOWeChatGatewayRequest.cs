@@ -23,7 +23,7 @@ namespace Mall.DTO.CalraRio.WeChat
         /// <summary>
         /// 随机数
         /// </summary>
-        public int nonce { get; set; }
+        public string nonce { get; set; }
 
         /// <summary>
         /// 随机字符
