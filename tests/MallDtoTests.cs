@@ -31,6 +31,7 @@ namespace Mall.Tests
             Assert.Equal("/Organization/DTODelMall", route.Path);
             Assert.Equal("Post", route.Verbs);
             Assert.Contains(typeof(IReturn<DTOMessage>), typeof(DTODelMall).GetInterfaces());
+            Assert.DoesNotContain(typeof(LoginTestDTO).GetCustomAttributes(typeof(RouteAttribute), true), r => ((RouteAttribute)r).Path.Contains("{Password}"));
 
             var req = JsonSerializer.DeserializeFromString<DTODelMall>(new DTODelMall { IDs = "a,b" }.ToJson());
             Assert.Equal("a,b", req.IDs);

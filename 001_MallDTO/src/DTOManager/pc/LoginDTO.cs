@@ -5,7 +5,7 @@ using Mall.CommonModel;
 namespace Mall.DTO
 {
     [Route("/User/Login")]
-    [Route("/User/Login/{Username}/{Password}/{MallID}")]
+    [Route("/User/Login/{Username}/{MallID}")]
     public class LoginTestDTO : BaseRequest
     {
         public string Username { get; set; }
